@@ -4,7 +4,6 @@
 // that WMI_DATA_PATH names. A file holds the class's instances, parted by empty lines, one property a
 // line as "Name:cimtype=value" (cimtype string, uint32, uint64 or boolean), so the project reads the
 // same boxed types as from WMI. A class without a file fails as an invalid class does.
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -78,7 +77,7 @@ namespace System.Management
 		}
 	}
 
-	public class ManagementObjectCollection : IEnumerable, IDisposable
+	public class ManagementObjectCollection
 	{
 		readonly List<ManagementBaseObject> objects;
 
@@ -92,16 +91,7 @@ namespace System.Management
 			return new ManagementObjectEnumerator(objects.GetEnumerator());
 		}
 
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return GetEnumerator();
-		}
-
-		public void Dispose()
-		{
-		}
-
-		public class ManagementObjectEnumerator : IEnumerator, IDisposable
+		public class ManagementObjectEnumerator : IDisposable
 		{
 			List<ManagementBaseObject>.Enumerator inner;
 
@@ -115,19 +105,9 @@ namespace System.Management
 				get { return inner.Current; }
 			}
 
-			object IEnumerator.Current
-			{
-				get { return Current; }
-			}
-
 			public bool MoveNext()
 			{
 				return inner.MoveNext();
-			}
-
-			public void Reset()
-			{
-				throw new NotSupportedException();
 			}
 
 			public void Dispose()
