@@ -21,7 +21,7 @@ namespace Garranix.Tools
 			// Without a connection no SQL Server lines are written.
 			if (version.ConnectionSucceeded)
 			{
-				tbApplications.Text += string.Format("SQL Server: 2000 SP {0}\r\n", version.SqlSPLevel);
+				tbApplications.Text += string.Format("SQL Server: {0} SP {1}\r\n", version.ProductName, version.SqlSPLevel);
 				tbApplications.Text += string.Format("Version: {0}\r\n", version.Version);
 			}
 
@@ -85,10 +85,11 @@ namespace Garranix.Tools
 			{
 				tbSystem.Text += string.Format("Name: {0}\r\n", cpu.Name);
 				tbSystem.Text += string.Format("Cores: {0}x{1}Mhz\r\n", cpu.Cores, cpu.MaxClock);
-				// Bytes to megabytes, rounded, e.g. 8589934592 / 1024 / 1024 = 8192 Mb.
-				tbSystem.Text += string.Format("Total Memory: {0}Mb\r\n", Math.Round((si.TotalPhysicalMemory / 1024.00 / 1024.00)));
-				tbSystem.Text += string.Format("Memory Capacity: {0}Mb\r\n", Math.Round((si.MemoryCapacity / 1024.00 / 1024.00)));
 			}
+
+			// Bytes to megabytes, rounded, e.g. 8589934592 / 1024 / 1024 = 8192 Mb.
+			tbSystem.Text += string.Format("Total Memory: {0}Mb\r\n", Math.Round((si.TotalPhysicalMemory / 1024.00 / 1024.00)));
+			tbSystem.Text += string.Format("Memory Capacity: {0}Mb\r\n", Math.Round((si.MemoryCapacity / 1024.00 / 1024.00)));
 
 			// Windows versie detecteren.
 			var vd = new WindowsVersionDetection();
@@ -222,8 +223,9 @@ namespace Garranix.Tools
 			var spLevel = VcRedistributablesDetection.GetVCRedist2005SPLevel(RegistryView.Registry32);
 			var spLevel2 = VcRedistributablesDetection.GetVCRedist2008SPLevel(RegistryView.Registry32);
 
-			var spLevel3 = VcRedistributablesDetection.GetVCRedist2005SPLevel(RegistryView.Registry64);
-			var spLevel4 = VcRedistributablesDetection.GetVCRedist2008SPLevel(RegistryView.Registry64);
+			// A 32-bit platform has no 64-bit view: Registry64 would read the 32-bit one.
+			var spLevel3 = windows.Is64BitPlatform ? VcRedistributablesDetection.GetVCRedist2005SPLevel(RegistryView.Registry64) : 0;
+			var spLevel4 = windows.Is64BitPlatform ? VcRedistributablesDetection.GetVCRedist2008SPLevel(RegistryView.Registry64) : 0;
 
 			// A level of 0 leaves the label empty, so no "SP0" is shown.
 			if (spLevel3 > 0)

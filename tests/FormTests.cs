@@ -34,6 +34,27 @@ namespace Garranix.Tests
 		}
 
 		[Fact]
+		public void NewerSqlServerIsNamedByItsVersion()
+		{
+			sqlServer.Stop();
+			sqlServer.Start("10.50.1600.1", "RTM");
+			SqlConnection.ClearAllPools();
+
+			try
+			{
+				machine.Open();
+
+				Assert.StartsWith("SQL Server: 2008 R2 SP 0\r\nVersion: 10.50.1600.1\r\n", machine.Text("tbApplications"));
+			}
+			finally
+			{
+				sqlServer.Stop();
+				sqlServer.Start();
+				SqlConnection.ClearAllPools();
+			}
+		}
+
+		[Fact]
 		public void WithoutSqlServerNoSqlLinesAreWritten()
 		{
 			sqlServer.Stop();
@@ -95,12 +116,13 @@ namespace Garranix.Tests
 		[Fact]
 		public void SystemShowsProcessorAndMemory()
 		{
-			machine.Wmi("Win32_Processor", "Name:string=Test CPU", "NumberOfCores:uint32=4", "MaxClockSpeed:uint32=3101");
+			machine.Wmi("Win32_Processor", "Name:string=Test CPU", "NumberOfCores:uint32=4", "MaxClockSpeed:uint32=3101", "", "Name:string=Test CPU", "NumberOfCores:uint32=4", "MaxClockSpeed:uint32=3101");
 			machine.Wmi("Win32_ComputerSystem", "TotalPhysicalMemory:uint64=8506818560");
 			machine.Wmi("Win32_PhysicalMemory", "Capacity:uint64=4294967296", "", "Capacity:uint64=2147483648");
 			machine.Open();
 
-			Assert.Equal("Name: Test CPU\r\nCores: 4x3101Mhz\r\nTotal Memory: 8113Mb\r\nMemory Capacity: 6144Mb\r\n", machine.Text("tbSystem"));
+			// Memory is written once, after the processors.
+			Assert.Equal("Name: Test CPU\r\nCores: 4x3101Mhz\r\nName: Test CPU\r\nCores: 4x3101Mhz\r\nTotal Memory: 8113Mb\r\nMemory Capacity: 6144Mb\r\n", machine.Text("tbSystem"));
 		}
 
 		[Fact]

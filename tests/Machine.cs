@@ -98,7 +98,7 @@ namespace Garranix.Tests
 	}
 
 	/// <summary>
-	/// The SQL Server stand-in of stubs/, started for the form tests with ProductVersion 8.00.2039 and ProductLevel SP4.
+	/// The SQL Server stand-in of stubs/, started for the form tests with ProductVersion 8.00.2039 and ProductLevel SP4 unless a test gives others.
 	/// </summary>
 	public class SqlServer : IDisposable
 	{
@@ -109,11 +109,11 @@ namespace Garranix.Tests
 			Start();
 		}
 
-		public void Start()
+		public void Start(string productVersion = "8.00.2039", string productLevel = "SP4")
 		{
 			var start = new ProcessStartInfo("python3", Path.Combine(Machine.Root, "stubs", "sqlserver.py")) { UseShellExecute = false };
-			start.EnvironmentVariables["SQL_PRODUCT_VERSION"] = "8.00.2039";
-			start.EnvironmentVariables["SQL_PRODUCT_LEVEL"] = "SP4";
+			start.EnvironmentVariables["SQL_PRODUCT_VERSION"] = productVersion;
+			start.EnvironmentVariables["SQL_PRODUCT_LEVEL"] = productLevel;
 			process = Process.Start(start);
 
 			for (var i = 0; i < 50; i++)

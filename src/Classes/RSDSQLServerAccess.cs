@@ -8,6 +8,30 @@ namespace Garranix.Classes
 		public bool ConnectionSucceeded { get; set; }
 		public int SqlSPLevel { get; set; }
 		public string Version { get; set; }
+
+		/// <summary>
+		/// The release of the product version, e.g. "2008 R2" for 10.50.1600.1.
+		/// </summary>
+		public string ProductName
+		{
+			get
+			{
+				switch (Version.Split('.')[0])
+				{
+					case "8": return "2000";
+					case "9": return "2005";
+					case "10": return Version.StartsWith("10.50.") ? "2008 R2" : "2008";
+					case "11": return "2012";
+					case "12": return "2014";
+					case "13": return "2016";
+					case "14": return "2017";
+					case "15": return "2019";
+					case "16": return "2022";
+					case "17": return "2025";
+					default: return "Unknown";
+				}
+			}
+		}
 	}
 
 	public static class RSDSQLServerAccess
