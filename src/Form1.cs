@@ -266,10 +266,10 @@ namespace Garranix.Tools
 			// Must run after every Checked value above is set. It must also run only once: a
 			// second call attaches the handler again, the two flips cancel out, and the click
 			// would change the box after all.
-			DoIt(this);
+			MakeCheckBoxesReadOnly(this);
 		}
 
-		public void DoIt(Control control)
+		public void MakeCheckBoxesReadOnly(Control control)
 		{
 			if (control == null)
 			{
@@ -285,7 +285,7 @@ namespace Garranix.Tools
 					c.Click += CheckboxClicked;
 					continue;
 				}
-				DoIt(c);
+				MakeCheckBoxesReadOnly(c);
 			}
 		}
 
