@@ -30,12 +30,9 @@ namespace Garranix.Tools
 			// A null or empty result writes no instance lines.
 			if (instances != null && instances.Any())
 			{
-				int i = 0;
-
 				foreach (var instance in instances)
 				{
 					tbApplications.Text += string.Format("Instance: {0} Version: {1}\r\n", instance.Instance, instance.SQLVersion);
-					i++;
 				}
 			}
 
