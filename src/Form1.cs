@@ -217,32 +217,32 @@ namespace Garranix.Tools
 			cbVc2010x86.Checked = redist32.HasFlag(VcRedistributables.VC10);
 			cbVc2012x86.Checked = redist32.HasFlag(VcRedistributables.VC11);
 
-			var spLevel = VcRedistributablesDetection.GetVCRedist2005SPLevel(RegistryView.Registry32);
-			var spLevel2 = VcRedistributablesDetection.GetVCRedist2008SPLevel(RegistryView.Registry32);
+			var vc2005x86SPLevel = VcRedistributablesDetection.GetVCRedist2005SPLevel(RegistryView.Registry32);
+			var vc2008x86SPLevel = VcRedistributablesDetection.GetVCRedist2008SPLevel(RegistryView.Registry32);
 
 			// A 32-bit platform has no 64-bit view: Registry64 would read the 32-bit one.
-			var spLevel3 = windows.Is64BitPlatform ? VcRedistributablesDetection.GetVCRedist2005SPLevel(RegistryView.Registry64) : 0;
-			var spLevel4 = windows.Is64BitPlatform ? VcRedistributablesDetection.GetVCRedist2008SPLevel(RegistryView.Registry64) : 0;
+			var vc2005SPLevel = windows.Is64BitPlatform ? VcRedistributablesDetection.GetVCRedist2005SPLevel(RegistryView.Registry64) : 0;
+			var vc2008SPLevel = windows.Is64BitPlatform ? VcRedistributablesDetection.GetVCRedist2008SPLevel(RegistryView.Registry64) : 0;
 
 			// A level of 0 leaves the label empty, so no "SP0" is shown.
-			if (spLevel3 > 0)
+			if (vc2005SPLevel > 0)
 			{
-				lblvc2005SP.Text = string.Format("SP{0}", spLevel3);
+				lblvc2005SP.Text = string.Format("SP{0}", vc2005SPLevel);
 			}
 
-			if (spLevel4 > 0)
+			if (vc2008SPLevel > 0)
 			{
-				lblvc2008SP.Text = string.Format("SP{0}", spLevel4);
+				lblvc2008SP.Text = string.Format("SP{0}", vc2008SPLevel);
 			}
 
-			if (spLevel > 0)
+			if (vc2005x86SPLevel > 0)
 			{
-				lblvc2005x86SP.Text = string.Format("SP{0}", spLevel);
+				lblvc2005x86SP.Text = string.Format("SP{0}", vc2005x86SPLevel);
 			}
 
-			if (spLevel2 > 0)
+			if (vc2008x86SPLevel > 0)
 			{
-				lblvc2008x86SP.Text = string.Format("SP{0}", spLevel2);
+				lblvc2008x86SP.Text = string.Format("SP{0}", vc2008x86SPLevel);
 			}
 
 			// Terminal Service.
