@@ -85,8 +85,8 @@ namespace Garranix.Tools
 			}
 
 			// Bytes to megabytes, rounded, e.g. 8589934592 / 1024 / 1024 = 8192 Mb.
-			tbSystem.Text += string.Format("Total Memory: {0}Mb\r\n", Math.Round((si.TotalPhysicalMemory / 1024.00 / 1024.00)));
-			tbSystem.Text += string.Format("Memory Capacity: {0}Mb\r\n", Math.Round((si.MemoryCapacity / 1024.00 / 1024.00)));
+			tbSystem.Text += string.Format("Total Memory: {0}Mb\r\n", Math.Round(si.TotalPhysicalMemory / 1024.00 / 1024.00));
+			tbSystem.Text += string.Format("Memory Capacity: {0}Mb\r\n", Math.Round(si.MemoryCapacity / 1024.00 / 1024.00));
 
 			// Windows versie detecteren.
 			var vd = new WindowsVersionDetection();
